@@ -107,6 +107,7 @@ namespace Dbasic
 				Other = new Other(this);
 				dateFormat = "MM/dd/yyyy";
 				timeFormat = "HH:mm";
+				cul = new CultureInfo("en-US");
 				// The thread that builds the program is recorded as the one running subs.
 				tdRunning = Thread.CurrentThread;
 				b4pdir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
@@ -122,6 +123,9 @@ namespace Dbasic
 					if(Environment.OSVersion.Platform != PlatformID.WinCE)
 						cPPC = "false";
 				}
+				// Under Mono the prefix is "file:" followed by the absolute path.
+				else if(b4pdir.StartsWith("file:/"))
+					b4pdir = b4pdir.Remove(0,5);
 				var__main_args = args;
 				autoScale = true;
 				// Order matters: controls are created by initialize before _globals and the start
