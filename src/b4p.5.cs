@@ -1309,8 +1309,25 @@ namespace Dbasic
 			
 			
 			// The navigation buttons on this screen are 20 high, in three columns: Left 10 (width
-			// 70), Left 85 and Left 165, with rows at Top 10, 35 and 60. This button and the one
+			// 70), Left 85 and Left 165, with rows at Top 10, 35 and 60. This button and the two
 			// after it fill the third column.
+			__main_button56=new CEnhancedButton(this);
+			__main_button56.name="__main_button56";
+			__main_button56.Left=165 ;
+			__main_button56.Top=10 ;
+			__main_button56.Width=65 ;
+			__main_button56.Height=20 ;
+			__main_button56.Text= "Банк";
+			__main_button56.BackColor=Color.FromArgb(-1);
+			__main_button56.ForeColor=Color.FromArgb(-16777216);
+			__main_button56.Enabled=	true;
+			__main_button56.Visible=	true;
+			__main_button56.Font=	new Font(__main_button56.Font.Name, 9,__main_button56.Font.Style);//передирать для кнопки шрифт
+			__main_button56.AddEvents();
+			__main_form1.Controls.Add(__main_button56);
+			htControls.Add("__main_button56",__main_button56);
+			
+			
 			__main_button61=new CEnhancedButton(this);
 			__main_button61.name="__main_button61";
 			__main_button61.Left=165 ;
@@ -1415,6 +1432,23 @@ namespace Dbasic
 			__main_button12.AddEvents();
 			__main_form1.Controls.Add(__main_button12);
 			htControls.Add("__main_button12",__main_button12);
+			
+			
+			__main_button1=new CEnhancedButton(this);
+			__main_button1.name="__main_button1";
+			__main_button1.Left=145 ;
+			__main_button1.Top=180 ;
+			__main_button1.Width=80 ;
+			__main_button1.Height=20 ;
+			__main_button1.Text= "Выход";
+			__main_button1.BackColor=Color.FromArgb(-1);
+			__main_button1.ForeColor=Color.FromArgb(-16777216);
+			__main_button1.Enabled=	true;
+			__main_button1.Visible=	true;
+			__main_button1.Font=	new Font(__main_button1.Font.Name, 9,__main_button1.Font.Style);//передирать для кнопки шрифт
+			__main_button1.AddEvents();
+			__main_form1.Controls.Add(__main_button1);
+			htControls.Add("__main_button1",__main_button1);
 			
 			
 			// Money field. The "$" label is at the same Top (150), just to its left.

@@ -125,11 +125,13 @@ namespace Dbasic.EnhancedControls
 		}
 		/// <summary>
 		/// Mono draws no caption at all when one line of the font does not fit the button, so the
-		/// caption is drawn here, on one line and centred.
+		/// caption it may have drawn is covered and drawn again here, on one line and centred.
 		/// </summary>
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
+			using(SolidBrush back = new SolidBrush(BackColor))
+				e.Graphics.FillRectangle(back, Rectangle.Inflate(ClientRectangle, -3, -3));
 			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
 		}
 	}

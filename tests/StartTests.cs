@@ -15,5 +15,16 @@ namespace Dbasic.Tests
 			Game.Seed("ur.co", "55");
 			Game.Play(game => Assert.Equal(new[] { "11", "22", "33", "44", "55" }, new[] { game.Box(1), game.Box(2), game.Box(3), game.Box(4), game.Box(5) }));
 		}
+
+		[Fact]
+		public void ExitEndsTheProgram()
+		{
+			Game.Fresh();
+			Game.Play(game =>
+			{
+				game.Click("__main_button1");
+				Assert.False(game.Open("__main_form1"));
+			});
+		}
 	}
 }
