@@ -94,7 +94,7 @@ return "";
 
 /// <summary>
 /// Advances one turn. It caps hunger and health, applies hunger and mood decay, may roll a theft,
-/// settles or carries the loan, checks for death, and finally pays the wage for the saved job.
+/// settles or counts down the loan, checks for death, and finally pays the wage for the saved job.
 /// </summary>
 string __main_button12_click(){
 
@@ -122,7 +122,7 @@ if ((double.Parse(__main_tb3.Text, cul)>100))
 }
 __main_lb11.Visible = bool.Parse("false".ToLower(cul));
 __main_tb6.Visible = bool.Parse("false".ToLower(cul));
-// The countdown is copied into tb6 while tb6 is hidden, so it is available without being shown.
+// While a loan runs, its countdown is copied into tb6, and tb6 and its label are shown again.
 htStreams.Add("_main_kreddn", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kreddn = (System.IO.StreamReader)htStreams["_main_kreddn"];
 	string _main_g1 = _main_kreddn.ReadLine();
@@ -136,6 +136,8 @@ System.GC.Collect();
 }
 if ((!LCompareEqual(_main_n, "")))
 {__main_tb6.Text = _main_n;
+__main_lb11.Visible = bool.Parse("true".ToLower(cul));
+__main_tb6.Visible = bool.Parse("true".ToLower(cul));
 }
 __main_tb2.Text = (double.Parse(__main_tb2.Text, cul)-25).ToString(cul);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)-10).ToString(cul);
@@ -218,7 +220,7 @@ System.GC.Collect();
 }
 else
 {
-// Without a due loan, the countdown value that was read is written back to b-vr.co unchanged.
+// Without a due loan, the countdown that was read is written back to b-vr.co one less.
 htStreams.Add("_main_krek", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_krek = (System.IO.StreamReader)htStreams["_main_krek"];
 	string _main_g4 = _main_krek.ReadLine();
@@ -232,7 +234,7 @@ System.GC.Collect();
 }
 htStreams.Add("_main_kredki1", new CStreamWriter(System.IO.Path.Combine(b4pdir, ("b-vr.co")), false, System.Text.Encoding.UTF8));
 	System.IO.StreamWriter _main_kredki1 = (System.IO.StreamWriter)htStreams["_main_kredki1"];
-	_main_kredki1 .WriteLine(_main_k1);
+	_main_kredki1 .WriteLine((double.Parse(_main_k1, cul)-1).ToString(cul));
 if ((htStreams.Contains("_main_kredki1")))
 {
 ((IStream)htStreams["_main_kredki1"]).Close();
