@@ -168,7 +168,6 @@ namespace Dbasic.EnhancedControls
 		/// </summary>
 		public bool Transparent
 		{
-			get { return BackColor == Color.Transparent; }
 			set { if(value) BackColor = Color.Transparent; }
 		}
 	}
