@@ -119,8 +119,8 @@ public partial class b4p {
         string _main_o = "";
         string _main_p = "";
         try {
-            // The job search handlers write a single job code to osn.co, and quitting writes an
-            // empty line. Only the first line is read here.
+            // The job search handlers and the investment write a single job code to osn.co, and
+            // quitting writes an empty line. Only the first line is read here.
             htStreams.Add("_main_uv", new CStreamReader(Path.Combine(b4pdir, @"osn.co"), Encoding.UTF8));
             string _main_rabo1 = ((StreamReader)htStreams["_main_uv"]).ReadLine();
             _main_p = _main_rabo1;
@@ -132,7 +132,7 @@ public partial class b4p {
             // An empty first line is how "no main job" is stored, because quitting writes "".
             if (LCompareEqual(_main_o, "")) {
                 MessageBox.Show("У Вас итак нету основной работы!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-            } else if (LCompareEqual(_main_o, "avt") || LCompareEqual(_main_o, "pol") || LCompareEqual(_main_o, "sek") || LCompareEqual(_main_o, "stom") || LCompareEqual(_main_o, "pm") || LCompareEqual(_main_o, "ub")) {
+            } else if (LCompareEqual(_main_o, "avt") || LCompareEqual(_main_o, "pol") || LCompareEqual(_main_o, "sek") || LCompareEqual(_main_o, "stom") || LCompareEqual(_main_o, "pm") || LCompareEqual(_main_o, "ub") || LCompareEqual(_main_o, "bus")) {
                 // Reusing the key "_main_uv" works only because line 110 removed the reader's
                 // entry.
                 htStreams.Add("_main_uv", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));

@@ -115,7 +115,6 @@ namespace Dbasic.Tests
 				game.Click("__main_button5", "__main_button54");
 				Assert.Equal(0, game.Number(4));
 				Assert.Equal(new[] { "bus" }, Game.Lines("osn.co"));
-				Game.Seed("osn.co", "pol");
 				game.Click("__main_button35");
 				Assert.Contains("Вы уволились с работы!!", game.Messages);
 				Assert.Equal(new[] { "" }, Game.Lines("osn.co"));
