@@ -147,7 +147,6 @@ namespace Dbasic.EnhancedControls
 		}
 		public bool multiline
 		{
-			get { return Multiline; }
 			set { Multiline = value; }
 		}
 		public void AddEvents()
