@@ -195,7 +195,7 @@ public partial class b4p {
                 MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else if (double.Parse(__main_tb2.Text, cul) > 95) {
                 MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-            } else if (double.Parse(__main_tb2.Text, cul) < 95) {
+            } else if (double.Parse(__main_tb2.Text, cul) <= 95) {
                 __main_tb2.Text = (((double)(double.Parse(__main_tb2.Text, cul) + 10))).ToString(cul);
                 Other.Sound(Path.Combine(b4pdir, @"Ding.wav"));
                 __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 1))).ToString(cul);

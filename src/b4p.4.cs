@@ -8,8 +8,8 @@ public partial class b4p
    private String __main_button10_click( ){
       try
       {
-         // If satiety is exactly 95 it matches neither branch below, so nothing is charged or
-         // shown. Satiety has no upper cap: 94 plus 20 gives 114.
+         // Satiety of exactly 95 still buys the food. Satiety has no upper cap: 95 plus 20 gives
+         // 115.
          if (double.Parse(__main_tb4.Text, cul) < 2){
             // The dialog result is turned into a string and thrown away. Only the message matters.
             MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
@@ -17,7 +17,7 @@ public partial class b4p
          else if (double.Parse(__main_tb2.Text, cul) > 95){
             MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
          }
-         else if (double.Parse(__main_tb2.Text, cul) < 95){
+         else if (double.Parse(__main_tb2.Text, cul) <= 95){
             // Satiety is raised before the money is taken. Both fields were already parsed in the
             // checks above, so a parse failure here is not expected.
             __main_tb2.Text = ((double.Parse(__main_tb2.Text, cul) + 20)).ToString(cul);
@@ -265,15 +265,15 @@ ShowError(ex ,"__main_button50_click");
    private String __main_button14_click( ){
       try
       {
-         // Same satiety rule as the cheaper food: exactly 95 does nothing. Here +40 can take
-         // satiety to 134.
+         // Same satiety rule as the cheaper food: exactly 95 still buys. Here +40 can take
+         // satiety to 135.
          if (double.Parse(__main_tb4.Text, cul) < 10){
             MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
          }
          else if (double.Parse(__main_tb2.Text, cul) > 95){
             MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
          }
-         else if (double.Parse(__main_tb2.Text, cul) < 95){
+         else if (double.Parse(__main_tb2.Text, cul) <= 95){
             __main_tb2.Text = ((double.Parse(__main_tb2.Text, cul) + 40)).ToString(cul);
             Other.Sound(System.IO.Path.Combine(b4pdir, "Ding.wav"));
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 10)).ToString(cul);

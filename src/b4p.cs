@@ -302,13 +302,13 @@ return "";
  return "";}}
 private string __main_button17_click() {
 try {
-		// A food purchase is checked in order: money below 25, then hunger above 95. When hunger
-		// is exactly 95 neither branch matches, so nothing changes and no message is shown.
+		// A food purchase is checked in order: money below 25, then hunger above 95. Hunger of
+		// exactly 95 still buys the food.
 		if(double.Parse(__main_tb4.Text,cul) < 25) {
 MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
 } else if(double.Parse(__main_tb2.Text,cul) > 95) {
 MessageBox.Show("Вы чё обжора?? Больше места нету!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-} else if(double.Parse(__main_tb2.Text,cul) < 95) {
+} else if(double.Parse(__main_tb2.Text,cul) <= 95) {
 // Hunger can go past 100: at 90 it becomes 155.
 __main_tb2.Text = (double.Parse(__main_tb2.Text,cul) + 65).ToString(cul);
 Other.Sound(Path.Combine(b4pdir,"Ding.wav"));
@@ -407,12 +407,12 @@ return "";
 private string __main_button11_click() {
 try {
 		// Same checks as the other food button, but with price 2 and hunger +30; hunger of exactly
-		// 95 again does nothing.
+		// 95 again buys the food.
 		if(double.Parse(__main_tb4.Text,cul) < 2) {
 MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
 } else if(double.Parse(__main_tb2.Text,cul) > 95) {
 MessageBox.Show("Вы чё обжора?? Больше места нету!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-} else if(double.Parse(__main_tb2.Text,cul) < 95) {
+} else if(double.Parse(__main_tb2.Text,cul) <= 95) {
 __main_tb2.Text = (double.Parse(__main_tb2.Text,cul) + 30).ToString(cul);
 Other.Sound(Path.Combine(b4pdir,"Ding.wav"));
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 2).ToString(cul);
