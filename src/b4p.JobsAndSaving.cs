@@ -19,24 +19,24 @@ public partial class b4p {
             // Walking costs nothing, but the mood bonus is only given when money is positive or
             // the text is exactly "0". With negative money the mood step is skipped, yet the
             // random street events below still run.
-            if (((double)double.Parse(__main_tb4.Text, cul) > (double)0) || (__main_tb4.Text == "0")) {
+            if ((double.Parse(__main_tb4.Text, cul) > 0) || (__main_tb4.Text == "0")) {
                 // The ToString on the dialog result is discarded. This call only shows the
                 // message.
                 MessageBox.Show("Вы пошли Погуляли! Деньги: -0, Настроение: +5", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 5))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 0))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 5).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 0).ToString(cul);
             }
 
             // rnd.Next(1, 9) returns 1 to 8, so "8" (money found) and "3" (robbery) each have a 1
             // in 8 chance on every walk. At most one of them fires, because both test the same
             // roll.
-            _main_p = ((int)(rnd.Next(1, 9))).ToString(cul);
+            _main_p = rnd.Next(1, 9).ToString(cul);
             // The found amount is 1 to 4 dollars, since the upper bound of Next is exclusive.
-            _main_b = ((int)(rnd.Next(1, 5))).ToString(cul);
+            _main_b = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_p, "8")) {
                 // _main_b is always a formatted integer at this point, so the empty-string branch
                 // of the ternary never supplies the 0.
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) + ((_main_b == "") ? 0 : double.Parse(_main_b, cul))))).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) + ((_main_b == "") ? 0 : double.Parse(_main_b, cul))).ToString(cul);
                 MessageBox.Show(((("Вы нашли " + _main_b) + "$ на улице.")), "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             }
 
@@ -44,8 +44,8 @@ public partial class b4p {
             // below zero. A negative balance then blocks the paid actions that check money.
             if (LCompareEqual(_main_p, "3")) {
                 MessageBox.Show("Вас побили на улице и отобрали все деньги которые были у Вас! Деньги: -20$ & Здоровье: -10 ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 20))).ToString(cul);
-                __main_tb3.Text = (((double)(double.Parse(__main_tb3.Text, cul) - 10))).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 20).ToString(cul);
+                __main_tb3.Text = (double.Parse(__main_tb3.Text, cul) - 10).ToString(cul);
             }
          return "";
         } catch (Exception __ex) {
@@ -71,10 +71,10 @@ public partial class b4p {
         try {
             // A roll of 1 to 4 with "3" as the only success gives a 1 in 4 chance of getting the
             // job. Each failed search costs 15 mood, and a success adds 15.
-            _main_p = ((int)(rnd.Next(1, 5))).ToString(cul);
+            _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_p, "3")) {
                 MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 15))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                 // htStreams.Add throws if the key is already present. Closing and removing the
                 // entry on the following lines frees the key for the next click. false means
                 // osn.co is overwritten, so it only ever holds the newest job code.
@@ -83,7 +83,7 @@ public partial class b4p {
                 if (htStreams.Contains("_main_osn5")) {((IStream)htStreams["_main_osn5"]).Close();htStreams.Remove("_main_osn5");GC.Collect();}
             } else {
                 MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) - 15))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
             }
          return "";
         } catch (Exception __ex) {
@@ -175,10 +175,10 @@ public partial class b4p {
         try {
             // The text comparison together with > 200 acts as "at least 200" only while the box
             // holds the plain form produced by ToString(cul), such as "200" and not "200.0".
-            if ((double)double.Parse(__main_tb4.Text, cul) > (double)200 || (__main_tb4.Text == "200")) {
+            if (double.Parse(__main_tb4.Text, cul) > 200 || (__main_tb4.Text == "200")) {
                 MessageBox.Show("Вы трахнули сцучку! Во бля кайф был :D Деньги: -200, Настроение: +90", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 90))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 200))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 90).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 200).ToString(cul);
             }
 
          return "";
@@ -191,14 +191,14 @@ public partial class b4p {
     private string __main_button9_click() {
         try {
             // Eating needs at least 1 dollar.
-            if ((double)double.Parse(__main_tb4.Text, cul) < (double)1) {
+            if (double.Parse(__main_tb4.Text, cul) < 1) {
                 MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else if (double.Parse(__main_tb2.Text, cul) > 95) {
                 MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else if (double.Parse(__main_tb2.Text, cul) <= 95) {
-                __main_tb2.Text = (((double)(double.Parse(__main_tb2.Text, cul) + 10))).ToString(cul);
+                __main_tb2.Text = (double.Parse(__main_tb2.Text, cul) + 10).ToString(cul);
                 Other.Sound(Path.Combine(b4pdir, @"Ding.wav"));
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 1))).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 1).ToString(cul);
             }
          return "";
         } catch (Exception __ex) {
@@ -224,10 +224,10 @@ public partial class b4p {
         try {
             // The text check for "40" makes the disco allowed at exactly 40, the same way as the
             // checks for "0" and "200".
-            if (((double)double.Parse(__main_tb4.Text, cul) > (double)40) || (__main_tb4.Text == "40")) {
+            if ((double.Parse(__main_tb4.Text, cul) > 40) || (__main_tb4.Text == "40")) {
                 MessageBox.Show("Вы пошли в Дискотеку! Деньги: -40, Настроение: +60", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 60))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 40))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 60).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 40).ToString(cul);
             }
 
          return "";
@@ -240,16 +240,16 @@ public partial class b4p {
     private string __main_button34_click() {
         string _main_p = "";
         try {
-            _main_p = ((int)(rnd.Next(1, 5))).ToString(cul);
+            _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_p, "3")) {
                 MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 15))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                 htStreams.Add("_main_osn6", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                 ((StreamWriter)htStreams["_main_osn6"]).WriteLine("ub");
                 if (htStreams.Contains("_main_osn6")) {((IStream)htStreams["_main_osn6"]).Close();htStreams.Remove("_main_osn6");GC.Collect();}
             } else {
                 MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) - 15))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
             }
          return "";
         } catch (Exception __ex) {
@@ -302,17 +302,17 @@ public partial class b4p {
             if (htStreams.Contains("_main_rabo2")) {((IStream)htStreams["_main_rabo2"]).Close();htStreams.Remove("_main_rabo2");GC.Collect();}
             // The roll happens even when the player lacks the knowledge, but it is only used after
             // the check passes. The chance of success is 1 in 4.
-            _main_p = ((int)(rnd.Next(1, 5))).ToString(cul);
+            _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_q, "yes")) {
                 if (LCompareEqual(_main_p, "3")) {
                     MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                    __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 15))).ToString(cul);
+                    __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                     htStreams.Add("_main_osn2", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                     ((StreamWriter)htStreams["_main_osn2"]).WriteLine("pol");
                     if (htStreams.Contains("_main_osn2")) {((IStream)htStreams["_main_osn2"]).Close();htStreams.Remove("_main_osn2");GC.Collect();}
                 } else {
                     MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                    __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) - 15))).ToString(cul);
+                    __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
                 }
             } else {
                 MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
@@ -329,12 +329,12 @@ public partial class b4p {
         try {
             // Purchases use < price, so a balance equal to the price is enough. For example, 500
             // buys the computer and leaves 0.
-            if ((double)double.Parse(__main_tb4.Text, cul) < (double)500) {
+            if (double.Parse(__main_tb4.Text, cul) < 500) {
                 MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else {
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 40))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 500))).ToString(cul);
-                __main_tb5.Text = (((double)(double.Parse(__main_tb5.Text, cul) + 15))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 40).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 500).ToString(cul);
+                __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 15).ToString(cul);
                 MessageBox.Show("Вы купили компьютер! Настроение +40, ур. жизни +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             }
 
@@ -387,12 +387,12 @@ public partial class b4p {
         try {
             // The phone costs 40, gives 5 mood and 5 standard of living, and allows a balance
             // exactly equal to the price.
-            if ((double)double.Parse(__main_tb4.Text, cul) < (double)40) {
+            if (double.Parse(__main_tb4.Text, cul) < 40) {
                 MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else {
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 5))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 40))).ToString(cul);
-                __main_tb5.Text = (((double)(double.Parse(__main_tb5.Text, cul) + 5))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 5).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 40).ToString(cul);
+                __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 5).ToString(cul);
                 MessageBox.Show("Вы купили Домашний телефон! Настроение +5, ур. жизни +5", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             }
 
@@ -407,12 +407,12 @@ public partial class b4p {
         try {
             // The car costs 3000, gives 70 mood and 25 standard of living, and allows a balance
             // exactly equal to the price.
-            if ((double)double.Parse(__main_tb4.Text, cul) < (double)3000) {
+            if (double.Parse(__main_tb4.Text, cul) < 3000) {
                 MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else {
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 70))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 3000))).ToString(cul);
-                __main_tb5.Text = (((double)(double.Parse(__main_tb5.Text, cul) + 25))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 70).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 3000).ToString(cul);
+                __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 25).ToString(cul);
                 MessageBox.Show("Вы купили машину! Настроение +70, ур. жизни +25", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             }
 
@@ -434,17 +434,17 @@ public partial class b4p {
             _main_o = _main_rabo5;
             _main_t = ((_main_rabo5==null) ? "@eof@" : _main_o);
             if (htStreams.Contains("_main_rabo4")) {((IStream)htStreams["_main_rabo4"]).Close();htStreams.Remove("_main_rabo4");GC.Collect();}
-            _main_p = ((int)(rnd.Next(1, 5))).ToString(cul);
+            _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_t, "yes")) {
                 if (LCompareEqual(_main_p, "3")) {
                     MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                    __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 15))).ToString(cul);
+                    __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                     htStreams.Add("_main_osn4", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                     ((StreamWriter)htStreams["_main_osn4"]).WriteLine("sek");
                     if (htStreams.Contains("_main_osn4")) {((IStream)htStreams["_main_osn4"]).Close();htStreams.Remove("_main_osn4");GC.Collect();}
                 } else {
                     MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
-                    __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) - 15))).ToString(cul);
+                    __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
                 }
             } else {
                 MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
@@ -460,12 +460,12 @@ public partial class b4p {
     private string __main_button43_click() {
         try {
             // The table costs 50 and adds 7 to both mood and standard of living.
-            if ((double)double.Parse(__main_tb4.Text, cul) < (double)50) {
+            if (double.Parse(__main_tb4.Text, cul) < 50) {
                 MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             } else {
-                __main_tb1.Text = (((double)(double.Parse(__main_tb1.Text, cul) + 7))).ToString(cul);
-                __main_tb4.Text = (((double)(double.Parse(__main_tb4.Text, cul) - 50))).ToString(cul);
-                __main_tb5.Text = (((double)(double.Parse(__main_tb5.Text, cul) + 7))).ToString(cul);
+                __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 7).ToString(cul);
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 50).ToString(cul);
+                __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 7).ToString(cul);
                 MessageBox.Show("Вы купили стол, теперь есть на чём спать :D ! Настроение +7, ур. жизни +7", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
             }
 
@@ -481,7 +481,7 @@ public partial class b4p {
             __main_form2.show();
             // The shop form is opened and then closed again when money is below 1. The check runs
             // after show(), so the form appears briefly.
-            if ((double)double.Parse(__main_tb4.Text, cul) < (double)1) {
+            if (double.Parse(__main_tb4.Text, cul) < 1) {
                 MessageBox.Show("У Вас недостаточно денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
                 __main_form2.close();
             }

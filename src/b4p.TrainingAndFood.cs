@@ -195,7 +195,7 @@ ShowError(ex ,"__main_rab4_click");
 u = prr;
          // An empty file gives a null line, which is replaced by "@eof@" so it never compares
          // equal to "yes".
-         org =  (prr == null  ? (string)("@eof@") : (string)(u));
+         org =  (prr == null  ? "@eof@" : u);
          if (htStreams.Contains("_main_rabo1")){((IStream)htStreams["_main_rabo1"]).Close(); htStreams.Remove("_main_rabo1"); System.GC.Collect();};
          // Next(1, 5) returns 1 to 4 because the upper bound is exclusive, so matching "3" gives a
          // 25% chance.
