@@ -20,9 +20,7 @@ public partial class b4p {
             // the text is exactly "0". With negative money the mood step is skipped, yet the
             // random street events below still run.
             if ((double.Parse(__main_tb4.Text, cul) > 0) || (__main_tb4.Text == "0")) {
-                // The ToString on the dialog result is discarded. This call only shows the
-                // message.
-                MessageBox.Show("Вы пошли Погуляли! Деньги: -0, Настроение: +5", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы пошли Погуляли! Деньги: -0, Настроение: +5", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 5).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 0).ToString(cul);
             }
@@ -37,13 +35,13 @@ public partial class b4p {
                 // _main_b is always a formatted integer at this point, so the empty-string branch
                 // of the ternary never supplies the 0.
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) + ((_main_b == "") ? 0 : double.Parse(_main_b, cul))).ToString(cul);
-                MessageBox.Show(((("Вы нашли " + _main_b) + "$ на улице.")), "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show(((("Вы нашли " + _main_b) + "$ на улице.")), "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
             // The robbery takes a flat 20 and 10 health whatever the balance, so money can drop
             // below zero. A negative balance then blocks the paid actions that check money.
             if (LCompareEqual(_main_p, "3")) {
-                MessageBox.Show("Вас побили на улице и отобрали все деньги которые были у Вас! Деньги: -20$ & Здоровье: -10 ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вас побили на улице и отобрали все деньги которые были у Вас! Деньги: -20$ & Здоровье: -10 ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 20).ToString(cul);
                 __main_tb3.Text = (double.Parse(__main_tb3.Text, cul) - 10).ToString(cul);
             }
@@ -73,7 +71,7 @@ public partial class b4p {
             // job. Each failed search costs 15 mood, and a success adds 15.
             _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_p, "3")) {
-                MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                 // htStreams.Add throws if the key is already present. Closing and removing the
                 // entry on the following lines frees the key for the next click. false means
@@ -82,7 +80,7 @@ public partial class b4p {
                 ((StreamWriter)htStreams["_main_osn5"]).WriteLine("pm");
                 if (htStreams.Contains("_main_osn5")) {((IStream)htStreams["_main_osn5"]).Close();htStreams.Remove("_main_osn5");GC.Collect();}
             } else {
-                MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
             }
          return "";
@@ -94,7 +92,7 @@ public partial class b4p {
     //Button57_Click Main form 
     private string __main_button57_click() {
         try {
-            MessageBox.Show("Если Вы возьмёте кредит на 1000$ то Вам нужно будет погасить 1100$ через 15 дней (после 15 нажатия Спать). Если Вы согласны нажмите OK.", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Если Вы возьмёте кредит на 1000$ то Вам нужно будет погасить 1100$ через 15 дней (после 15 нажатия Спать). Если Вы согласны нажмите OK.", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             // This makes the confirm button for the 1000$ loan visible. The dialog has only OK, so
             // closing it always reaches this line.
             __main_button59.Visible = bool.Parse(("True".ToLower(cul)));
@@ -131,14 +129,14 @@ public partial class b4p {
             if (htStreams.Contains("_main_uv")) {((IStream)htStreams["_main_uv"]).Close();htStreams.Remove("_main_uv");GC.Collect();}
             // An empty first line is how "no main job" is stored, because quitting writes "".
             if (LCompareEqual(_main_o, "")) {
-                MessageBox.Show("У Вас итак нету основной работы!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У Вас итак нету основной работы!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else if (LCompareEqual(_main_o, "avt") || LCompareEqual(_main_o, "pol") || LCompareEqual(_main_o, "sek") || LCompareEqual(_main_o, "stom") || LCompareEqual(_main_o, "pm") || LCompareEqual(_main_o, "ub") || LCompareEqual(_main_o, "bus")) {
                 // Reusing the key "_main_uv" works only because line 110 removed the reader's
                 // entry.
                 htStreams.Add("_main_uv", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                 ((StreamWriter)htStreams["_main_uv"]).WriteLine("");
                 if (htStreams.Contains("_main_uv")) {((IStream)htStreams["_main_uv"]).Close();htStreams.Remove("_main_uv");GC.Collect();}
-                MessageBox.Show("Вы уволились с работы!!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы уволились с работы!!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -160,7 +158,7 @@ public partial class b4p {
     //Button58_Click Main form 
     private string __main_button58_click() {
         try {
-            MessageBox.Show("Если Вы возьмёте кредит на 2000$ то Вам нужно будет погасить 2200$ через 25 дней (после 25 нажатия Спать). Если Вы согласны нажмите OK.", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Если Вы возьмёте кредит на 2000$ то Вам нужно будет погасить 2200$ через 25 дней (после 25 нажатия Спать). Если Вы согласны нажмите OK.", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             // This makes the confirm button for the 2000$ loan visible, the same way as for the
             // 1000$ loan.
             __main_button60.Visible = bool.Parse(("True".ToLower(cul)));
@@ -176,7 +174,7 @@ public partial class b4p {
             // The text comparison together with > 200 acts as "at least 200" only while the box
             // holds the plain form produced by ToString(cul), such as "200" and not "200.0".
             if (double.Parse(__main_tb4.Text, cul) > 200 || (__main_tb4.Text == "200")) {
-                MessageBox.Show("Вы трахнули сцучку! Во бля кайф был :D Деньги: -200, Настроение: +90", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы трахнули сцучку! Во бля кайф был :D Деньги: -200, Настроение: +90", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 90).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 200).ToString(cul);
             }
@@ -192,9 +190,9 @@ public partial class b4p {
         try {
             // Eating needs at least 1 dollar.
             if (double.Parse(__main_tb4.Text, cul) < 1) {
-                MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else if (double.Parse(__main_tb2.Text, cul) > 95) {
-                MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else if (double.Parse(__main_tb2.Text, cul) <= 95) {
                 __main_tb2.Text = (double.Parse(__main_tb2.Text, cul) + 10).ToString(cul);
                 Other.Sound(Path.Combine(b4pdir, @"Ding.wav"));
@@ -225,7 +223,7 @@ public partial class b4p {
             // The text check for "40" makes the disco allowed at exactly 40, the same way as the
             // checks for "0" and "200".
             if ((double.Parse(__main_tb4.Text, cul) > 40) || (__main_tb4.Text == "40")) {
-                MessageBox.Show("Вы пошли в Дискотеку! Деньги: -40, Настроение: +60", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы пошли в Дискотеку! Деньги: -40, Настроение: +60", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 60).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 40).ToString(cul);
             }
@@ -242,13 +240,13 @@ public partial class b4p {
         try {
             _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_p, "3")) {
-                MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                 htStreams.Add("_main_osn6", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                 ((StreamWriter)htStreams["_main_osn6"]).WriteLine("ub");
                 if (htStreams.Contains("_main_osn6")) {((IStream)htStreams["_main_osn6"]).Close();htStreams.Remove("_main_osn6");GC.Collect();}
             } else {
-                MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
             }
          return "";
@@ -276,7 +274,7 @@ public partial class b4p {
             // reads as "@eof@" and so also blocks. A missing file throws, and ShowError reports
             // it.
             if (!(LCompareEqual(_main_q, ""))) {
-                MessageBox.Show("Вы не имеете права брать кредит пока не погасите предыдущий!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы не имеете права брать кредит пока не погасите предыдущий!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 // The form is shown first and then closed at once when a loan is still open.
                 __main_form10.close();
             }
@@ -305,17 +303,17 @@ public partial class b4p {
             _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_q, "yes")) {
                 if (LCompareEqual(_main_p, "3")) {
-                    MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                    MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                     htStreams.Add("_main_osn2", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                     ((StreamWriter)htStreams["_main_osn2"]).WriteLine("pol");
                     if (htStreams.Contains("_main_osn2")) {((IStream)htStreams["_main_osn2"]).Close();htStreams.Remove("_main_osn2");GC.Collect();}
                 } else {
-                    MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                    MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
                 }
             } else {
-                MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -330,12 +328,12 @@ public partial class b4p {
             // Purchases use < price, so a balance equal to the price is enough. For example, 500
             // buys the computer and leaves 0.
             if (double.Parse(__main_tb4.Text, cul) < 500) {
-                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else {
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 40).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 500).ToString(cul);
                 __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 15).ToString(cul);
-                MessageBox.Show("Вы купили компьютер! Настроение +40, ур. жизни +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы купили компьютер! Настроение +40, ур. жизни +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -388,12 +386,12 @@ public partial class b4p {
             // The phone costs 40, gives 5 mood and 5 standard of living, and allows a balance
             // exactly equal to the price.
             if (double.Parse(__main_tb4.Text, cul) < 40) {
-                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else {
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 5).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 40).ToString(cul);
                 __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 5).ToString(cul);
-                MessageBox.Show("Вы купили Домашний телефон! Настроение +5, ур. жизни +5", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы купили Домашний телефон! Настроение +5, ур. жизни +5", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -408,12 +406,12 @@ public partial class b4p {
             // The car costs 3000, gives 70 mood and 25 standard of living, and allows a balance
             // exactly equal to the price.
             if (double.Parse(__main_tb4.Text, cul) < 3000) {
-                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else {
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 70).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 3000).ToString(cul);
                 __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 25).ToString(cul);
-                MessageBox.Show("Вы купили машину! Настроение +70, ур. жизни +25", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы купили машину! Настроение +70, ур. жизни +25", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -437,17 +435,17 @@ public partial class b4p {
             _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_t, "yes")) {
                 if (LCompareEqual(_main_p, "3")) {
-                    MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                    MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                     htStreams.Add("_main_osn4", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                     ((StreamWriter)htStreams["_main_osn4"]).WriteLine("sek");
                     if (htStreams.Contains("_main_osn4")) {((IStream)htStreams["_main_osn4"]).Close();htStreams.Remove("_main_osn4");GC.Collect();}
                 } else {
-                    MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                    MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) - 15).ToString(cul);
                 }
             } else {
-                MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -461,12 +459,12 @@ public partial class b4p {
         try {
             // The table costs 50 and adds 7 to both mood and standard of living.
             if (double.Parse(__main_tb4.Text, cul) < 50) {
-                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else {
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 7).ToString(cul);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 50).ToString(cul);
                 __main_tb5.Text = (double.Parse(__main_tb5.Text, cul) + 7).ToString(cul);
-                MessageBox.Show("Вы купили стол, теперь есть на чём спать :D ! Настроение +7, ур. жизни +7", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("Вы купили стол, теперь есть на чём спать :D ! Настроение +7, ур. жизни +7", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
          return "";
@@ -482,7 +480,7 @@ public partial class b4p {
             // The shop form is opened and then closed again when money is below 1. The check runs
             // after show(), so the form appears briefly.
             if (double.Parse(__main_tb4.Text, cul) < 1) {
-                MessageBox.Show("У Вас недостаточно денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+                MessageBox.Show("У Вас недостаточно денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_form2.close();
             }
 

@@ -16,14 +16,14 @@ try
 {
 if ((double.Parse(__main_tb4.Text, cul)<150)) 
 {
-System.Windows.Forms.MessageBox.Show(("У вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("У вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 else
 {
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)+20).ToString(cul);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-150).ToString(cul);
 __main_tb5.Text = (double.Parse(__main_tb5.Text, cul)+10).ToString(cul);
-System.Windows.Forms.MessageBox.Show(("Вы купили MP3 Player! Настроение +20, ур. жизни +10"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы купили MP3 Player! Настроение +20, ур. жизни +10"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 return ""; 
 }catch(Exception e)
@@ -56,7 +56,7 @@ System.GC.Collect();
 }
 if ((LCompareEqual(_main_s, "")))
 {
-System.Windows.Forms.MessageBox.Show(("Вы взяли кредит! :)"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы взяли кредит! :)"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+2000).ToString(cul);
 // The 2000 loan runs for 25 turns, against 15 turns for the 1000 loan.
 htStreams.Add("_main_kred2vrza", new CStreamWriter(System.IO.Path.Combine(b4pdir, ("b-vr.co")), false, System.Text.Encoding.UTF8));
@@ -82,7 +82,7 @@ System.GC.Collect();
 }
 else
 {
-System.Windows.Forms.MessageBox.Show(("Погасите предыдущий кредит. "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Погасите предыдущий кредит. "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 return ""; 
 }catch(Exception e)
@@ -147,7 +147,7 @@ _main_a = rnd.Next(1, 20).ToString(cul);
 if ((LCompareEqual(_main_a, "10")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-100).ToString(cul);
-System.Windows.Forms.MessageBox.Show(("Ночью забрался в Ваш дом вор, и украл 100$"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Ночью забрался в Ваш дом вор, и украл 100$"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 htStreams.Add("_main_kred1", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kred1 = (System.IO.StreamReader)htStreams["_main_kred1"];
@@ -178,7 +178,7 @@ if ((!LCompareEqual(_main_d, "")))
 // 1100 and 2000 costs 2200. Any other text in b-su.co takes no money.
 if ((LCompareEqual(_main_d, "0")))
 {
-System.Windows.Forms.MessageBox.Show(("Время погасить кредит! С вашего счёта будет списана нужная сумма денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Время погасить кредит! С вашего счёта будет списана нужная сумма денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 if ((LCompareEqual(_main_c, "1000")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-1100).ToString(cul);
@@ -247,7 +247,7 @@ System.GC.Collect();
 // begins fed.
 if ((double.Parse(__main_tb2.Text, cul)<5)) 
 {
-System.Windows.Forms.MessageBox.Show(("Ваш персонаж погиб, надо его кормить иногда!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Ваш персонаж погиб, надо его кормить иногда!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 htStreams.Add("_main_p", new CStreamWriter(System.IO.Path.Combine(b4pdir, ("syt.co")), false, System.Text.Encoding.UTF8));
 	System.IO.StreamWriter _main_p = (System.IO.StreamWriter)htStreams["_main_p"];
 	_main_p .WriteLine(("100"));
@@ -268,7 +268,7 @@ return "";
  // Mood is floored at 5 instead of going lower. For example, a mood of 2 becomes 5.
  if ((double.Parse(__main_tb1.Text, cul)<5)) 
 {
-System.Windows.Forms.MessageBox.Show(("У персонажа очень плохое настроение, попробуйте пойти куда нибудь!!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("У персонажа очень плохое настроение, попробуйте пойти куда нибудь!!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb1.Text = "5";
 }
 // osn.co names the current job. Each code pays its fixed amount once per turn, and an unknown code
@@ -329,7 +329,7 @@ try
 // no message is shown.
 if ((double.Parse(__main_tb4.Text, cul)>5) || __main_tb4.Text == "5")
 {
-System.Windows.Forms.MessageBox.Show(("Вы пошли в  Кино! Деньги: -5, Настроение: +10"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы пошли в  Кино! Деньги: -5, Настроение: +10"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)+10).ToString(cul);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-5).ToString(cul);
 }
@@ -349,11 +349,11 @@ try
 // A successful purchase records "kv" in zhi.co as the housing state.
 if ((double.Parse(__main_tb4.Text, cul)<45000)) 
 {
-System.Windows.Forms.MessageBox.Show(("У вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("У вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 else
 {
-System.Windows.Forms.MessageBox.Show(("Вы купили квартиру за 45000$. Ур.жизни: +50, настроение: +50"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы купили квартиру за 45000$. Ур.жизни: +50, настроение: +50"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-45000).ToString(cul);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)+50).ToString(cul);
 __main_tb5.Text = (double.Parse(__main_tb5.Text, cul)+50).ToString(cul);
@@ -383,25 +383,25 @@ try
 {
 if ((double.Parse(__main_tb4.Text, cul)<100)) 
 {
-System.Windows.Forms.MessageBox.Show(("У Вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("У Вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 else
 {
 // The ticket is paid for before the draw, so a loss still costs 100.
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-100).ToString(cul);
-System.Windows.Forms.MessageBox.Show(("Вы купили билет на лоторею!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы купили билет на лоторею!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 // The upper bound is exclusive, so this draws 0 to 7. Only 5 wins, giving a one-in-eight chance of
 // winning 300.
 _main_s = rnd.Next(0, 8).ToString(cul);
 if ((LCompareEqual(_main_s, "5")))
 {
-System.Windows.Forms.MessageBox.Show(("Поздравляю, Вы победили :) Деньги: +300$"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Поздравляю, Вы победили :) Деньги: +300$"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 this.Other.Sound(System.IO.Path.Combine(b4pdir, ("Yeah.wav")));
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+300).ToString(cul);
 }
 else
 {
-System.Windows.Forms.MessageBox.Show(("К сожалению, удача Вам не улыбнулась..."), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("К сожалению, удача Вам не улыбнулась..."), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 }
 return ""; 
@@ -435,7 +435,7 @@ try
 // silent.
 if ((double.Parse(__main_tb4.Text, cul)>40) || __main_tb4.Text == "40")
 {
-System.Windows.Forms.MessageBox.Show(("Вы пошли в боулинг-клуб! Деньги: -40, Настроение: +25"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы пошли в боулинг-клуб! Деньги: -40, Настроение: +25"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)+25).ToString(cul);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-40).ToString(cul);
 }
@@ -454,14 +454,14 @@ try
 {
 if ((double.Parse(__main_tb4.Text, cul)<130)) 
 {
-System.Windows.Forms.MessageBox.Show(("У вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("У вас не хватает денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 else
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-130).ToString(cul);
 // Health is not capped here. The next turn brings it back down to 100.
 __main_tb3.Text = (double.Parse(__main_tb3.Text, cul)+70).ToString(cul);
-System.Windows.Forms.MessageBox.Show(("Вы получили мед. помощь"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы получили мед. помощь"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 return ""; 
 }catch(Exception e)
@@ -570,7 +570,7 @@ System.GC.Collect();
 }
 if ((LCompareEqual(_main_s, "")))
 {
-System.Windows.Forms.MessageBox.Show(("Вы взяли кредит! :)"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы взяли кредит! :)"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+1000).ToString(cul);
 htStreams.Add("_main_kred1vrza", new CStreamWriter(System.IO.Path.Combine(b4pdir, ("b-vr.co")), false, System.Text.Encoding.UTF8));
 	System.IO.StreamWriter _main_kred1vrza = (System.IO.StreamWriter)htStreams["_main_kred1vrza"];
@@ -594,7 +594,7 @@ System.GC.Collect();
 }
 else
 {
-System.Windows.Forms.MessageBox.Show(("Погасите предыдущий кредит. "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Погасите предыдущий кредит. "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 return ""; 
 }catch(Exception e)
@@ -631,7 +631,7 @@ if ((LCompareEqual(_main_k, "yes")))
 {
 if ((LCompareEqual(_main_e, "3")))
 {
-System.Windows.Forms.MessageBox.Show(("Вы нашли работу! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Вы нашли работу! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)+15).ToString(cul);
 // Saving "stom" makes the turn handler pay 40 per turn from now on.
 htStreams.Add("_main_osn3", new CStreamWriter(System.IO.Path.Combine(b4pdir, ("osn.co")), false, System.Text.Encoding.UTF8));
@@ -646,14 +646,14 @@ System.GC.Collect();
 }
 else
 {
-System.Windows.Forms.MessageBox.Show(("Работы не найдена! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("Работы не найдена! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 // A failed search costs 15 mood, the same amount a success gains.
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)-15).ToString(cul);
 }
 }
 else
 {
-System.Windows.Forms.MessageBox.Show(("У вас нету соответствующих знаний! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1).ToString(cul);
+System.Windows.Forms.MessageBox.Show(("У вас нету соответствующих знаний! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 return ""; 
 }catch(Exception e)

@@ -11,11 +11,10 @@ public partial class b4p
          // Satiety of exactly 95 still buys the food. Satiety has no upper cap: 95 plus 20 gives
          // 115.
          if (double.Parse(__main_tb4.Text, cul) < 2){
-            // The dialog result is turned into a string and thrown away. Only the message matters.
-            MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else if (double.Parse(__main_tb2.Text, cul) > 95){
-            MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else if (double.Parse(__main_tb2.Text, cul) <= 95){
             // Satiety is raised before the money is taken. Both fields were already parsed in the
@@ -40,12 +39,12 @@ ShowError(ex ,"__main_button10_click");
          // Cost is 20 and health gains 10. At exactly 20 money the purchase goes through and
          // leaves 0.
          if (double.Parse(__main_tb4.Text, cul) < 20){
-            MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else {
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 20)).ToString(cul);
             __main_tb3.Text = ((double.Parse(__main_tb3.Text, cul) + 10)).ToString(cul);
-            MessageBox.Show("Вы получили мед. помощь", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Вы получили мед. помощь", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }
@@ -88,7 +87,7 @@ ShowError(ex ,"__main_button44_click");
             // Money is deducted before the flag file is written. If the write throws, the 1500 is
             // already gone and the job label is not set.
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 1500)).ToString(cul);
-            MessageBox.Show("Поздравляем, теперь Вы можете работать сексапотологом! xD", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Поздравляем, теперь Вы можете работать сексапотологом! xD", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             __main_label8.Text = "Сексапотолог!";
             // false opens sek.co for overwrite, so repeated training leaves a single "yes" line.
             // The key must have been removed by an earlier call, because it is added again on
@@ -100,7 +99,7 @@ ShowError(ex ,"__main_button44_click");
             if (htStreams.Contains("_main_rab3")){((IStream)htStreams["_main_rab3"]).Close(); htStreams.Remove("_main_rab3"); System.GC.Collect();};
          }
          else {
-            MessageBox.Show("У вас нехватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас нехватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }
@@ -116,7 +115,7 @@ ShowError(ex ,"__main_rab3_click");
          // Unlike the other purchases, the café shows no message when money is short. The click
          // just does nothing.
          if (double.Parse(__main_tb4.Text, cul) > 20 || __main_tb4.Text == "20"){
-            MessageBox.Show("Вы пошли в кафе! Деньги: -20, Настроение: +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Вы пошли в кафе! Деньги: -20, Настроение: +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             __main_tb1.Text = ((double.Parse(__main_tb1.Text, cul) + 15)).ToString(cul);
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 20)).ToString(cul);
          }
@@ -135,7 +134,7 @@ ShowError(ex ,"__main_button15_click");
          // text.
          if (double.Parse(__main_tb4.Text, cul) > 1500 || __main_tb4.Text == "1500"){
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 1500)).ToString(cul);
-            MessageBox.Show("Поздравляем, теперь Вы можете работать полицейским!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Поздравляем, теперь Вы можете работать полицейским!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             __main_label7.Text = "Полицейский!";
             // The police training flag goes to pol.co and the other trainings use their own files.
             // The job search below only reads avt.co.
@@ -144,7 +143,7 @@ ShowError(ex ,"__main_button15_click");
             if (htStreams.Contains("_main_rab2")){((IStream)htStreams["_main_rab2"]).Close(); htStreams.Remove("_main_rab2"); System.GC.Collect();};
          }
          else {
-            MessageBox.Show("У вас нехватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас нехватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }
@@ -161,7 +160,7 @@ ShowError(ex ,"__main_rab2_click");
          // text.
          if (double.Parse(__main_tb4.Text, cul) > 1500 || __main_tb4.Text == "1500"){
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 1500)).ToString(cul);
-            MessageBox.Show("Поздравляем, теперь Вы можете работать стомотологом!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Поздравляем, теперь Вы можете работать стомотологом!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             __main_label9.Text = "Стомотолог!";
             // The dentist training flag goes to stom.co.
             htStreams.Add("_main_rab4", new CStreamWriter(System.IO.Path.Combine(b4pdir, "stom.co"), false,  System.Text.Encoding.UTF8));
@@ -169,7 +168,7 @@ ShowError(ex ,"__main_rab2_click");
             if (htStreams.Contains("_main_rab4")){((IStream)htStreams["_main_rab4"]).Close(); htStreams.Remove("_main_rab4"); System.GC.Collect();};
          }
          else {
-            MessageBox.Show("У вас нехватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас нехватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }
@@ -204,7 +203,7 @@ u = prr;
          {
             if (LCompareEqual(st, "3"))
             {
-               MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+               MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                __main_tb1.Text = ((double.Parse(__main_tb1.Text, cul) + 15)).ToString(cul);
                // osn.co is overwritten with "avt" on every successful search, not appended to.
                htStreams.Add("_main_osn1", new CStreamWriter(System.IO.Path.Combine(b4pdir, "osn.co"), false,  System.Text.Encoding.UTF8));
@@ -212,13 +211,13 @@ u = prr;
                if (htStreams.Contains("_main_osn1")){((IStream)htStreams["_main_osn1"]).Close(); htStreams.Remove("_main_osn1"); System.GC.Collect();};
             }
             else {
-               MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+               MessageBox.Show("Работы не найдена! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                // Mood can go below zero here. No lower bound is checked.
                __main_tb1.Text = ((double.Parse(__main_tb1.Text, cul) - 15)).ToString(cul);
             }
          }
          else {
-            MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас нету соответствующих знаний! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }
@@ -234,13 +233,13 @@ ShowError(ex ,"__main_button29_click");
          // The PDA costs 350 and gives +30 mood and +10 living standard. The message text states
          // the same numbers, so change both together.
          if (double.Parse(__main_tb4.Text, cul) < 350){
-            MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else {
             __main_tb1.Text = ((double.Parse(__main_tb1.Text, cul) + 30)).ToString(cul);
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 350)).ToString(cul);
             __main_tb5.Text = ((double.Parse(__main_tb5.Text, cul) + 10)).ToString(cul);
-            MessageBox.Show("Вы купили КПК! Настроение +30, ур. жизни +10", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Вы купили КПК! Настроение +30, ур. жизни +10", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }
@@ -268,10 +267,10 @@ ShowError(ex ,"__main_button50_click");
          // Same satiety rule as the cheaper food: exactly 95 still buys. Here +40 can take
          // satiety to 135.
          if (double.Parse(__main_tb4.Text, cul) < 10){
-            MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У Вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else if (double.Parse(__main_tb2.Text, cul) > 95){
-            MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Вы чё обжора?? Больше места нету!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else if (double.Parse(__main_tb2.Text, cul) <= 95){
             __main_tb2.Text = ((double.Parse(__main_tb2.Text, cul) + 40)).ToString(cul);
@@ -292,13 +291,13 @@ ShowError(ex ,"__main_button14_click");
          // The TV costs 200 and gives +25 mood and +15 living standard. The message repeats these
          // numbers.
          if (double.Parse(__main_tb4.Text, cul) < 200){
-            MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("У вас не хватает денег!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          else {
             __main_tb1.Text = ((double.Parse(__main_tb1.Text, cul) + 25)).ToString(cul);
             __main_tb4.Text = ((double.Parse(__main_tb4.Text, cul) - 200)).ToString(cul);
             __main_tb5.Text = ((double.Parse(__main_tb5.Text, cul) + 15)).ToString(cul);
-            MessageBox.Show("Вы купили телевизор! Настроение +25, ур. жизни +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+            MessageBox.Show("Вы купили телевизор! Настроение +25, ур. жизни +15", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
          }
          return "";
       }

@@ -290,11 +290,11 @@ try {
 		// Money below 50 is refused; at exactly 50 the purchase goes ahead and leaves 0. Example:
 		// money 120, health 40 gives money 70, health 70. Health has no upper limit.
 		if(double.Parse(__main_tb4.Text,cul) < 50) {
-MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else {
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 50).ToString(cul);
 __main_tb3.Text = (double.Parse(__main_tb3.Text,cul) + 30).ToString(cul);
-MessageBox.Show("Вы получили мед. помощь","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы получили мед. помощь","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 }
 return "";
 }catch (Exception __bp2_error){
@@ -305,9 +305,9 @@ try {
 		// A food purchase is checked in order: money below 25, then hunger above 95. Hunger of
 		// exactly 95 still buys the food.
 		if(double.Parse(__main_tb4.Text,cul) < 25) {
-MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else if(double.Parse(__main_tb2.Text,cul) > 95) {
-MessageBox.Show("Вы чё обжора?? Больше места нету!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы чё обжора?? Больше места нету!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else if(double.Parse(__main_tb2.Text,cul) <= 95) {
 // Hunger can go past 100: at 90 it becomes 155.
 __main_tb2.Text = (double.Parse(__main_tb2.Text,cul) + 65).ToString(cul);
@@ -409,9 +409,9 @@ try {
 		// Same checks as the other food button, but with price 2 and hunger +30; hunger of exactly
 		// 95 again buys the food.
 		if(double.Parse(__main_tb4.Text,cul) < 2) {
-MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else if(double.Parse(__main_tb2.Text,cul) > 95) {
-MessageBox.Show("Вы чё обжора?? Больше места нету!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы чё обжора?? Больше места нету!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else if(double.Parse(__main_tb2.Text,cul) <= 95) {
 __main_tb2.Text = (double.Parse(__main_tb2.Text,cul) + 30).ToString(cul);
 Other.Sound(Path.Combine(b4pdir,"Ding.wav"));
@@ -428,7 +428,7 @@ try {
 		// >= comparison; text such as "100.0" passes only through the parse. Less than 100 does
 		// nothing and shows no message.
 		if(double.Parse(__main_tb4.Text,cul) > 100 || __main_tb4.Text == "100") {
-MessageBox.Show("Вы пошли в Стрип-клуб! Деньги: -100, Настроение: +50","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы пошли в Стрип-клуб! Деньги: -100, Настроение: +50","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_tb1.Text = (double.Parse(__main_tb1.Text,cul) + 50).ToString(cul);
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 100).ToString(cul);
 }
@@ -439,9 +439,9 @@ return "";
 private string __main_button54_click() {
 try {
 		if(double.Parse(__main_tb4.Text,cul) < 5000) {
-MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У Вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else {
-MessageBox.Show("Вы вложили 5000$ в кафе, каждый день прибыль 200$. Если Вы уволитесь то ваше вложение будет утеряно!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы вложили 5000$ в кафе, каждый день прибыль 200$. Если Вы уволитесь то ваше вложение будет утеряно!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 5000).ToString(cul);
 htStreams.Add("_main_business1",new CStreamWriter(Path.Combine(b4pdir,"osn.co"),false,Encoding.UTF8));
 ((StreamWriter)htStreams["_main_business1"]).WriteLine("bus");
@@ -461,7 +461,7 @@ try {
 		// failed write leaves the job shown but not saved.
 		if(double.Parse(__main_tb4.Text,cul) > 500 || __main_tb4.Text == "500") {
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 500).ToString(cul);
-MessageBox.Show("Поздравляем, теперь Вы можете работать автомехаником!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Поздравляем, теперь Вы можете работать автомехаником!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_label6.Text = "Автомеханик!";
 // The false argument overwrites avt.co, so it always holds just "yes"; this is the file read back
 // by __main_button20_click.
@@ -473,7 +473,7 @@ htStreams.Remove("_main_rab1");
 GC.Collect();
 }
 } else {
-MessageBox.Show("У вас нехватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У вас нехватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 }
 return "";
 }catch (Exception __bp2_error){
@@ -484,12 +484,12 @@ try {
 		// Example: money 250, mood 10, living standard 3 gives 50, 30 and 10. Mood and living
 		// standard have no upper limit.
 		if(double.Parse(__main_tb4.Text,cul) < 200) {
-MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else {
 __main_tb1.Text = (double.Parse(__main_tb1.Text,cul) + 20).ToString(cul);
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 200).ToString(cul);
 __main_tb5.Text = (double.Parse(__main_tb5.Text,cul) + 7).ToString(cul);
-MessageBox.Show("Вы купили DVD! Настроение +20, ур. жизни +7","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы купили DVD! Настроение +20, ур. жизни +7","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 }
 return "";
 }catch (Exception __bp2_error){
@@ -508,7 +508,7 @@ try {
 		// Works like the strip-club check with a threshold of 30; less than 30 does nothing and
 		// shows no message.
 		if(double.Parse(__main_tb4.Text,cul) > 30 || __main_tb4.Text == "30") {
-MessageBox.Show("Вы пошли в Парк! Деньги: -30, Настроение: +30","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы пошли в Парк! Деньги: -30, Настроение: +30","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_tb1.Text = (double.Parse(__main_tb1.Text,cul) + 30).ToString(cul);
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 30).ToString(cul);
 }
@@ -521,9 +521,9 @@ try {
 		// Money, mood and living standard change before zhi.co is overwritten with "os"; when the
 		// write fails the changes stay but nothing is saved.
 		if(double.Parse(__main_tb4.Text,cul) < 90000) {
-MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else {
-MessageBox.Show("Вы купили особняк за 90000$. Ур.жизни: +80, настроение: +80","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы купили особняк за 90000$. Ур.жизни: +80, настроение: +80","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 90000).ToString(cul);
 __main_tb1.Text = (double.Parse(__main_tb1.Text,cul) + 80).ToString(cul);
 __main_tb5.Text = (double.Parse(__main_tb5.Text,cul) + 80).ToString(cul);
@@ -544,11 +544,11 @@ try {
 		// Higher-priced version of __main_button47_click: 100 money for 50 health; exactly 100
 		// leaves 0.
 		if(double.Parse(__main_tb4.Text,cul) < 100) {
-MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("У вас не хватает денег!","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 } else {
 __main_tb4.Text = (double.Parse(__main_tb4.Text,cul) - 100).ToString(cul);
 __main_tb3.Text = (double.Parse(__main_tb3.Text,cul) + 50).ToString(cul);
-MessageBox.Show("Вы получили мед. помощь","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString(cul);
+MessageBox.Show("Вы получили мед. помощь","Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 }
 return "";
 }catch (Exception __bp2_error){
