@@ -95,7 +95,7 @@ public partial class b4p {
             MessageBox.Show("Если Вы возьмёте кредит на 1000$ то Вам нужно будет погасить 1100$ через 15 дней (после 15 нажатия Спать). Если Вы согласны нажмите OK.", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             // This makes the confirm button for the 1000$ loan visible. The dialog has only OK, so
             // closing it always reaches this line.
-            __main_button59.Visible = bool.Parse(("True".ToLower(cul)));
+            __main_button59.Visible = true;
          return "";
         } catch (Exception __ex) {
          ShowError(__ex, "__main_button57_click"); return "";
@@ -161,7 +161,7 @@ public partial class b4p {
             MessageBox.Show("Если Вы возьмёте кредит на 2000$ то Вам нужно будет погасить 2200$ через 25 дней (после 25 нажатия Спать). Если Вы согласны нажмите OK.", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             // This makes the confirm button for the 2000$ loan visible, the same way as for the
             // 1000$ loan.
-            __main_button60.Visible = bool.Parse(("True".ToLower(cul)));
+            __main_button60.Visible = true;
          return "";
         } catch (Exception __ex) {
          ShowError(__ex, "__main_button58_click"); return "";
@@ -263,8 +263,8 @@ public partial class b4p {
             __main_form10.show();
             // Both loan confirm buttons are hidden each time the loan form opens. The player must
             // pick a loan again before confirming.
-            __main_button59.Visible = bool.Parse(("False".ToLower(cul)));
-            __main_button60.Visible = bool.Parse(("False".ToLower(cul)));
+            __main_button59.Visible = false;
+            __main_button60.Visible = false;
             htStreams.Add("_main_estkred", new CStreamReader(Path.Combine(b4pdir, @"b-vr.co"), Encoding.UTF8));
             string _main_rabo2 = ((StreamReader)htStreams["_main_estkred"]).ReadLine();
             _main_t = _main_rabo2;

@@ -120,8 +120,8 @@ if ((double.Parse(__main_tb2.Text, cul)>100))
 if ((double.Parse(__main_tb3.Text, cul)>100))
 {__main_tb3.Text = "100";
 }
-__main_lb11.Visible = bool.Parse("false".ToLower(cul));
-__main_tb6.Visible = bool.Parse("false".ToLower(cul));
+__main_lb11.Visible = false;
+__main_tb6.Visible = false;
 // While a loan runs, its countdown is copied into tb6, and tb6 and its label are shown again.
 htStreams.Add("_main_kreddn", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kreddn = (System.IO.StreamReader)htStreams["_main_kreddn"];
@@ -136,8 +136,8 @@ System.GC.Collect();
 }
 if ((!LCompareEqual(_main_n, "")))
 {__main_tb6.Text = _main_n;
-__main_lb11.Visible = bool.Parse("true".ToLower(cul));
-__main_tb6.Visible = bool.Parse("true".ToLower(cul));
+__main_lb11.Visible = true;
+__main_tb6.Visible = true;
 }
 __main_tb2.Text = (double.Parse(__main_tb2.Text, cul)-25).ToString(cul);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)-10).ToString(cul);
@@ -499,8 +499,8 @@ try
 {
 __main_form1.show();
 // The loan countdown box and its label start hidden.
-__main_lb11.Visible = bool.Parse("false".ToLower(cul));
-__main_tb6.Visible = bool.Parse("false".ToLower(cul));
+__main_lb11.Visible = false;
+__main_tb6.Visible = false;
 htStreams.Add("_main_c1", new CStreamReader(System.IO.Path.Combine(b4pdir, ("nast.co")), System.Text.Encoding.UTF8));
 __main_tb1.Text = ((System.IO.StreamReader)htStreams["_main_c1"]).ReadToEnd();
 if ((htStreams.Contains("_main_c1")))
