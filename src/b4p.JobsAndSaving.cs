@@ -115,17 +115,15 @@ public partial class b4p {
     //Button35_Click Main form 
     private string __main_button35_click() {
         string _main_o = "";
-        string _main_p = "";
         try {
             // The job search handlers and the investment write a single job code to osn.co, and
             // quitting writes an empty line. Only the first line is read here.
             htStreams.Add("_main_uv", new CStreamReader(Path.Combine(b4pdir, @"osn.co"), Encoding.UTF8));
             string _main_rabo1 = ((StreamReader)htStreams["_main_uv"]).ReadLine();
-            _main_p = _main_rabo1;
             // ReadLine returns null for an empty or fully read file. That case becomes "@eof@",
             // which matches neither "" nor any job code, so nothing happens and no message is
             // shown.
-            _main_o = ((_main_rabo1==null) ? "@eof@" : _main_p);
+            _main_o = ((_main_rabo1==null) ? "@eof@" : _main_rabo1);
             if (htStreams.Contains("_main_uv")) {((IStream)htStreams["_main_uv"]).Close();htStreams.Remove("_main_uv");GC.Collect();}
             // An empty first line is how "no main job" is stored, because quitting writes "".
             if (LCompareEqual(_main_o, "")) {
@@ -258,7 +256,6 @@ public partial class b4p {
     //Button56_Click Main form 
     private string __main_button56_click() {
         string _main_q = "";
-        string _main_t = "";
         try {
             __main_form10.show();
             // Both loan confirm buttons are hidden each time the loan form opens. The player must
@@ -267,8 +264,7 @@ public partial class b4p {
             __main_button60.Visible = false;
             htStreams.Add("_main_estkred", new CStreamReader(Path.Combine(b4pdir, @"b-vr.co"), Encoding.UTF8));
             string _main_rabo2 = ((StreamReader)htStreams["_main_estkred"]).ReadLine();
-            _main_t = _main_rabo2;
-            _main_q = ((_main_rabo2==null) ? "@eof@" : _main_t);
+            _main_q = ((_main_rabo2==null) ? "@eof@" : _main_rabo2);
             if (htStreams.Contains("_main_estkred")) {((IStream)htStreams["_main_estkred"]).Close();htStreams.Remove("_main_estkred");GC.Collect();}
             // Any first line in b-vr.co other than an empty line blocks a new loan. An empty file
             // reads as "@eof@" and so also blocks. A missing file throws, and ShowError reports
@@ -289,14 +285,12 @@ public partial class b4p {
     private string __main_button32_click() {
         string _main_p = "";
         string _main_q = "";
-        string _main_t = "";
         try {
             // The police job requires the first line of pol.co to be exactly "yes". A missing file
             // throws before the roll, and ShowError reports it.
             htStreams.Add("_main_rabo2", new CStreamReader(Path.Combine(b4pdir, @"pol.co"), Encoding.UTF8));
             string _main_rabo3 = ((StreamReader)htStreams["_main_rabo2"]).ReadLine();
-            _main_t = _main_rabo3;
-            _main_q = ((_main_rabo3==null) ? "@eof@" : _main_t);
+            _main_q = ((_main_rabo3==null) ? "@eof@" : _main_rabo3);
             if (htStreams.Contains("_main_rabo2")) {((IStream)htStreams["_main_rabo2"]).Close();htStreams.Remove("_main_rabo2");GC.Collect();}
             // The roll happens even when the player lacks the knowledge, but it is only used after
             // the check passes. The chance of success is 1 in 4.
@@ -422,15 +416,13 @@ public partial class b4p {
     
     //Button31_Click Main form 
     private string __main_button31_click() {
-        string _main_o = "";
         string _main_p = "";
         string _main_t = "";
         try {
             // Same rule as the police job, with the knowledge flag read from sek.co.
             htStreams.Add("_main_rabo4", new CStreamReader(Path.Combine(b4pdir, @"sek.co"), Encoding.UTF8));
             string _main_rabo5 = ((StreamReader)htStreams["_main_rabo4"]).ReadLine();
-            _main_o = _main_rabo5;
-            _main_t = ((_main_rabo5==null) ? "@eof@" : _main_o);
+            _main_t = ((_main_rabo5==null) ? "@eof@" : _main_rabo5);
             if (htStreams.Contains("_main_rabo4")) {((IStream)htStreams["_main_rabo4"]).Close();htStreams.Remove("_main_rabo4");GC.Collect();}
             _main_p = rnd.Next(1, 5).ToString(cul);
             if (LCompareEqual(_main_t, "yes")) {

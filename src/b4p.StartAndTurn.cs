@@ -37,7 +37,6 @@ string __main_button60_click(){
 
  //button60_click
 string _main_s  = "";
-string _main_d  = "";
 try
 {
 // b-vr.co holds the loan countdown. A loan may be taken only when its first line is empty, which
@@ -46,8 +45,7 @@ try
 htStreams.Add("_main_ifbank", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_ifbank = (System.IO.StreamReader)htStreams["_main_ifbank"];
 	string _main_k  = _main_ifbank.ReadLine();
-_main_d = _main_k;
-_main_s = _main_k == null ? "@eof@" : _main_d;
+_main_s = _main_k == null ? "@eof@" : _main_k;
 if ((htStreams.Contains("_main_ifbank")))
 {
 ((IStream)htStreams["_main_ifbank"]).Close();
@@ -100,16 +98,11 @@ string __main_button12_click(){
 
  //button12_click
 string _main_a  = "";
-string _main_b  = "";
 string _main_c  = "";
 string _main_d  = "";
 string _main_e  = "";
-string _main_g  = "";
 string _main_k1 = "";
-string _main_l  = "";
-string _main_m  = "";
 string _main_n  = "";
-string _main_o  = "";
 try
 {
 // Hunger and health are capped at 100 before this turn's decay, so a value above 100 still loses
@@ -126,8 +119,7 @@ __main_tb6.Visible = false;
 htStreams.Add("_main_kreddn", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kreddn = (System.IO.StreamReader)htStreams["_main_kreddn"];
 	string _main_g1 = _main_kreddn.ReadLine();
-_main_m = _main_g1;
-_main_n = _main_g1 == null ? "@eof@" : _main_m;
+_main_n = _main_g1 == null ? "@eof@" : _main_g1;
 if ((htStreams.Contains("_main_kreddn")))
 {
 ((IStream)htStreams["_main_kreddn"]).Close();
@@ -152,8 +144,7 @@ System.Windows.Forms.MessageBox.Show(("Ночью забрался в Ваш д�
 htStreams.Add("_main_kred1", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kred1 = (System.IO.StreamReader)htStreams["_main_kred1"];
 	string _main_g2 = _main_kred1.ReadLine();
-_main_o = _main_g2;
-_main_d = _main_g2 == null ? "@eof@" : _main_o;
+_main_d = _main_g2 == null ? "@eof@" : _main_g2;
 if ((htStreams.Contains("_main_kred1")))
 {
 ((IStream)htStreams["_main_kred1"]).Close();
@@ -163,8 +154,7 @@ System.GC.Collect();
 htStreams.Add("_main_kred2", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-su.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kred2 = (System.IO.StreamReader)htStreams["_main_kred2"];
 	string _main_g3 = _main_kred2.ReadLine();
-_main_g = _main_g3;
-_main_c = _main_g3 == null ? "@eof@" : _main_g;
+_main_c = _main_g3 == null ? "@eof@" : _main_g3;
 if ((htStreams.Contains("_main_kred2")))
 {
 ((IStream)htStreams["_main_kred2"]).Close();
@@ -224,8 +214,7 @@ else
 htStreams.Add("_main_krek", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_krek = (System.IO.StreamReader)htStreams["_main_krek"];
 	string _main_g4 = _main_krek.ReadLine();
-_main_l = _main_g4;
-_main_k1 = _main_g4 == null ? "@eof@" : _main_l;
+_main_k1 = _main_g4 == null ? "@eof@" : _main_g4;
 if ((htStreams.Contains("_main_krek")))
 {
 ((IStream)htStreams["_main_krek"]).Close();
@@ -276,8 +265,7 @@ __main_tb1.Text = "5";
 htStreams.Add("_main_rabota", new CStreamReader(System.IO.Path.Combine(b4pdir, ("osn.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_rabota = (System.IO.StreamReader)htStreams["_main_rabota"];
 	string _main_g5 = _main_rabota.ReadLine();
-_main_b = _main_g5;
-_main_e = _main_g5 == null ? "@eof@" : _main_b;
+_main_e = _main_g5 == null ? "@eof@" : _main_g5;
 if ((htStreams.Contains("_main_rabota")))
 {
 ((IStream)htStreams["_main_rabota"]).Close();
@@ -553,15 +541,13 @@ string __main_button59_click(){
 
  //button59_click
 string _main_s  = "";
-string _main_d  = "";
 try
 {
 // This follows the same rule as the 2000 loan: b-vr.co must hold an empty first line.
 htStreams.Add("_main_ifbank", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_ifbank = (System.IO.StreamReader)htStreams["_main_ifbank"];
 	string _main_k  = _main_ifbank.ReadLine();
-_main_d = _main_k;
-_main_s = _main_k == null ? "@eof@" : _main_d;
+_main_s = _main_k == null ? "@eof@" : _main_k;
 if ((htStreams.Contains("_main_ifbank")))
 {
 ((IStream)htStreams["_main_ifbank"]).Close();
@@ -607,7 +593,6 @@ return "";
 string __main_button30_click(){
 
  //button30_click
-string _main_c  = "";
 string _main_k  = "";
 string _main_e  = "";
 try
@@ -616,8 +601,7 @@ try
 htStreams.Add("_main_rabo3", new CStreamReader(System.IO.Path.Combine(b4pdir, ("stom.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_rabo3 = (System.IO.StreamReader)htStreams["_main_rabo3"];
 	string _main_q  = _main_rabo3.ReadLine();
-_main_c = _main_q;
-_main_k = _main_q == null ? "@eof@" : _main_c;
+_main_k = _main_q == null ? "@eof@" : _main_q;
 if ((htStreams.Contains("_main_rabo3")))
 {
 ((IStream)htStreams["_main_rabo3"]).Close();

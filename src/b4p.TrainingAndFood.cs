@@ -186,15 +186,13 @@ ShowError(ex ,"__main_rab4_click");
    private String __main_button29_click( ){
       string st = "";
       string org = "";
-      string u = "";
       try
       {
          htStreams.Add("_main_rabo1", new CStreamReader(System.IO.Path.Combine(b4pdir, "avt.co"),  System.Text.Encoding.UTF8));
          string prr = ((System.IO.StreamReader)htStreams["_main_rabo1"]).ReadLine();
-u = prr;
          // An empty file gives a null line, which is replaced by "@eof@" so it never compares
          // equal to "yes".
-         org =  (prr == null  ? "@eof@" : u);
+         org =  (prr == null  ? "@eof@" : prr);
          if (htStreams.Contains("_main_rabo1")){((IStream)htStreams["_main_rabo1"]).Close(); htStreams.Remove("_main_rabo1"); System.GC.Collect();};
          // Next(1, 5) returns 1 to 4 because the upper bound is exclusive, so matching "3" gives a
          // 25% chance.
