@@ -13,8 +13,8 @@ public partial class b4p {
     
     //Button26_Click Main form 
     private string __main_button26_click() {
-        string _main_b = "";
-        string _main_p = "";
+        string _main_found = "";
+        string _main_roll = "";
         try {
             // Walking costs nothing, but the mood bonus is only given when money is positive or
             // the text is exactly "0". With negative money the mood step is skipped, yet the
@@ -28,19 +28,19 @@ public partial class b4p {
             // rnd.Next(1, 9) returns 1 to 8, so "8" (money found) and "3" (robbery) each have a 1
             // in 8 chance on every walk. At most one of them fires, because both test the same
             // roll.
-            _main_p = rnd.Next(1, 9).ToString(cul);
+            _main_roll = rnd.Next(1, 9).ToString(cul);
             // The found amount is 1 to 4 dollars, since the upper bound of Next is exclusive.
-            _main_b = rnd.Next(1, 5).ToString(cul);
-            if (LCompareEqual(_main_p, "8")) {
-                // _main_b is always a formatted integer at this point, so the empty-string branch
-                // of the ternary never supplies the 0.
-                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) + ((_main_b == "") ? 0 : double.Parse(_main_b, cul))).ToString(cul);
-                MessageBox.Show(((("Вы нашли " + _main_b) + "$ на улице.")), "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            _main_found = rnd.Next(1, 5).ToString(cul);
+            if (LCompareEqual(_main_roll, "8")) {
+                // _main_found is always a formatted integer at this point, so the empty-string
+                // branch of the ternary never supplies the 0.
+                __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) + ((_main_found == "") ? 0 : double.Parse(_main_found, cul))).ToString(cul);
+                MessageBox.Show(((("Вы нашли " + _main_found) + "$ на улице.")), "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             }
 
             // The robbery takes a flat 20 and 10 health whatever the balance, so money can drop
             // below zero. A negative balance then blocks the paid actions that check money.
-            if (LCompareEqual(_main_p, "3")) {
+            if (LCompareEqual(_main_roll, "3")) {
                 MessageBox.Show("Вас побили на улице и отобрали все деньги которые были у Вас! Деньги: -20$ & Здоровье: -10 ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul) - 20).ToString(cul);
                 __main_tb3.Text = (double.Parse(__main_tb3.Text, cul) - 10).ToString(cul);
@@ -65,12 +65,12 @@ public partial class b4p {
     
     //Button33_Click Main form 
     private string __main_button33_click() {
-        string _main_p = "";
+        string _main_roll = "";
         try {
             // A roll of 1 to 4 with "3" as the only success gives a 1 in 4 chance of getting the
             // job. Each failed search costs 15 mood, and a success adds 15.
-            _main_p = rnd.Next(1, 5).ToString(cul);
-            if (LCompareEqual(_main_p, "3")) {
+            _main_roll = rnd.Next(1, 5).ToString(cul);
+            if (LCompareEqual(_main_roll, "3")) {
                 MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                 // htStreams.Add throws if the key is already present. Closing and removing the
@@ -114,21 +114,21 @@ public partial class b4p {
     
     //Button35_Click Main form 
     private string __main_button35_click() {
-        string _main_o = "";
+        string _main_job = "";
         try {
             // The job search handlers and the investment write a single job code to osn.co, and
             // quitting writes an empty line. Only the first line is read here.
             htStreams.Add("_main_uv", new CStreamReader(Path.Combine(b4pdir, @"osn.co"), Encoding.UTF8));
-            string _main_rabo1 = ((StreamReader)htStreams["_main_uv"]).ReadLine();
+            string _main_line = ((StreamReader)htStreams["_main_uv"]).ReadLine();
             // ReadLine returns null for an empty or fully read file. That case becomes "@eof@",
             // which matches neither "" nor any job code, so nothing happens and no message is
             // shown.
-            _main_o = ((_main_rabo1==null) ? "@eof@" : _main_rabo1);
+            _main_job = ((_main_line==null) ? "@eof@" : _main_line);
             if (htStreams.Contains("_main_uv")) {((IStream)htStreams["_main_uv"]).Close();htStreams.Remove("_main_uv");GC.Collect();}
             // An empty first line is how "no main job" is stored, because quitting writes "".
-            if (LCompareEqual(_main_o, "")) {
+            if (LCompareEqual(_main_job, "")) {
                 MessageBox.Show("У Вас итак нету основной работы!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-            } else if (LCompareEqual(_main_o, "avt") || LCompareEqual(_main_o, "pol") || LCompareEqual(_main_o, "sek") || LCompareEqual(_main_o, "stom") || LCompareEqual(_main_o, "pm") || LCompareEqual(_main_o, "ub") || LCompareEqual(_main_o, "bus")) {
+            } else if (LCompareEqual(_main_job, "avt") || LCompareEqual(_main_job, "pol") || LCompareEqual(_main_job, "sek") || LCompareEqual(_main_job, "stom") || LCompareEqual(_main_job, "pm") || LCompareEqual(_main_job, "ub") || LCompareEqual(_main_job, "bus")) {
                 // Reusing the key "_main_uv" works only because line 110 removed the reader's
                 // entry.
                 htStreams.Add("_main_uv", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
@@ -234,10 +234,10 @@ public partial class b4p {
     
     //Button34_Click Main form 
     private string __main_button34_click() {
-        string _main_p = "";
+        string _main_roll = "";
         try {
-            _main_p = rnd.Next(1, 5).ToString(cul);
-            if (LCompareEqual(_main_p, "3")) {
+            _main_roll = rnd.Next(1, 5).ToString(cul);
+            if (LCompareEqual(_main_roll, "3")) {
                 MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                 htStreams.Add("_main_osn6", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
@@ -255,7 +255,7 @@ public partial class b4p {
     
     //Button56_Click Main form 
     private string __main_button56_click() {
-        string _main_q = "";
+        string _main_loanDays = "";
         try {
             __main_form10.show();
             // Both loan confirm buttons are hidden each time the loan form opens. The player must
@@ -263,13 +263,13 @@ public partial class b4p {
             __main_button59.Visible = false;
             __main_button60.Visible = false;
             htStreams.Add("_main_estkred", new CStreamReader(Path.Combine(b4pdir, @"b-vr.co"), Encoding.UTF8));
-            string _main_rabo2 = ((StreamReader)htStreams["_main_estkred"]).ReadLine();
-            _main_q = ((_main_rabo2==null) ? "@eof@" : _main_rabo2);
+            string _main_line = ((StreamReader)htStreams["_main_estkred"]).ReadLine();
+            _main_loanDays = ((_main_line==null) ? "@eof@" : _main_line);
             if (htStreams.Contains("_main_estkred")) {((IStream)htStreams["_main_estkred"]).Close();htStreams.Remove("_main_estkred");GC.Collect();}
             // Any first line in b-vr.co other than an empty line blocks a new loan. An empty file
             // reads as "@eof@" and so also blocks. A missing file throws, and ShowError reports
             // it.
-            if (!(LCompareEqual(_main_q, ""))) {
+            if (!(LCompareEqual(_main_loanDays, ""))) {
                 MessageBox.Show("Вы не имеете права брать кредит пока не погасите предыдущий!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 // The form is shown first and then closed at once when a loan is still open.
                 __main_form10.close();
@@ -283,20 +283,20 @@ public partial class b4p {
     
     //Button32_Click Main form 
     private string __main_button32_click() {
-        string _main_p = "";
-        string _main_q = "";
+        string _main_roll = "";
+        string _main_trained = "";
         try {
             // The police job requires the first line of pol.co to be exactly "yes". A missing file
             // throws before the roll, and ShowError reports it.
             htStreams.Add("_main_rabo2", new CStreamReader(Path.Combine(b4pdir, @"pol.co"), Encoding.UTF8));
-            string _main_rabo3 = ((StreamReader)htStreams["_main_rabo2"]).ReadLine();
-            _main_q = ((_main_rabo3==null) ? "@eof@" : _main_rabo3);
+            string _main_line = ((StreamReader)htStreams["_main_rabo2"]).ReadLine();
+            _main_trained = ((_main_line==null) ? "@eof@" : _main_line);
             if (htStreams.Contains("_main_rabo2")) {((IStream)htStreams["_main_rabo2"]).Close();htStreams.Remove("_main_rabo2");GC.Collect();}
             // The roll happens even when the player lacks the knowledge, but it is only used after
             // the check passes. The chance of success is 1 in 4.
-            _main_p = rnd.Next(1, 5).ToString(cul);
-            if (LCompareEqual(_main_q, "yes")) {
-                if (LCompareEqual(_main_p, "3")) {
+            _main_roll = rnd.Next(1, 5).ToString(cul);
+            if (LCompareEqual(_main_trained, "yes")) {
+                if (LCompareEqual(_main_roll, "3")) {
                     MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                     htStreams.Add("_main_osn2", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
@@ -416,17 +416,17 @@ public partial class b4p {
     
     //Button31_Click Main form 
     private string __main_button31_click() {
-        string _main_p = "";
-        string _main_t = "";
+        string _main_roll = "";
+        string _main_trained = "";
         try {
             // Same rule as the police job, with the knowledge flag read from sek.co.
             htStreams.Add("_main_rabo4", new CStreamReader(Path.Combine(b4pdir, @"sek.co"), Encoding.UTF8));
-            string _main_rabo5 = ((StreamReader)htStreams["_main_rabo4"]).ReadLine();
-            _main_t = ((_main_rabo5==null) ? "@eof@" : _main_rabo5);
+            string _main_line = ((StreamReader)htStreams["_main_rabo4"]).ReadLine();
+            _main_trained = ((_main_line==null) ? "@eof@" : _main_line);
             if (htStreams.Contains("_main_rabo4")) {((IStream)htStreams["_main_rabo4"]).Close();htStreams.Remove("_main_rabo4");GC.Collect();}
-            _main_p = rnd.Next(1, 5).ToString(cul);
-            if (LCompareEqual(_main_t, "yes")) {
-                if (LCompareEqual(_main_p, "3")) {
+            _main_roll = rnd.Next(1, 5).ToString(cul);
+            if (LCompareEqual(_main_trained, "yes")) {
+                if (LCompareEqual(_main_roll, "3")) {
                     MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                     __main_tb1.Text = (double.Parse(__main_tb1.Text, cul) + 15).ToString(cul);
                     htStreams.Add("_main_osn4", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));

@@ -36,7 +36,7 @@ return "";
 string __main_button60_click(){
 
  //button60_click
-string _main_s  = "";
+string _main_loanDays  = "";
 try
 {
 // b-vr.co holds the loan countdown. A loan may be taken only when its first line is empty, which
@@ -44,15 +44,15 @@ try
 // refuses the loan.
 htStreams.Add("_main_ifbank", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_ifbank = (System.IO.StreamReader)htStreams["_main_ifbank"];
-	string _main_k  = _main_ifbank.ReadLine();
-_main_s = _main_k == null ? "@eof@" : _main_k;
+	string _main_line  = _main_ifbank.ReadLine();
+_main_loanDays = _main_line == null ? "@eof@" : _main_line;
 if ((htStreams.Contains("_main_ifbank")))
 {
 ((IStream)htStreams["_main_ifbank"]).Close();
 htStreams.Remove("_main_ifbank");
 System.GC.Collect();
 }
-if ((LCompareEqual(_main_s, "")))
+if ((LCompareEqual(_main_loanDays, "")))
 {
 System.Windows.Forms.MessageBox.Show(("Вы взяли кредит! :)"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+2000).ToString(cul);
@@ -97,12 +97,12 @@ return "";
 string __main_button12_click(){
 
  //button12_click
-string _main_a  = "";
-string _main_c  = "";
-string _main_d  = "";
-string _main_e  = "";
-string _main_k1 = "";
-string _main_n  = "";
+string _main_roll  = "";
+string _main_loanSum  = "";
+string _main_loanDays  = "";
+string _main_job  = "";
+string _main_daysLeft = "";
+string _main_daysShown  = "";
 try
 {
 // Hunger and health are capped at 100 before this turn's decay, so a value above 100 still loses
@@ -118,16 +118,16 @@ __main_tb6.Visible = false;
 // While a loan runs, its countdown is copied into tb6, and tb6 and its label are shown again.
 htStreams.Add("_main_kreddn", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kreddn = (System.IO.StreamReader)htStreams["_main_kreddn"];
-	string _main_g1 = _main_kreddn.ReadLine();
-_main_n = _main_g1 == null ? "@eof@" : _main_g1;
+	string _main_daysShownLine = _main_kreddn.ReadLine();
+_main_daysShown = _main_daysShownLine == null ? "@eof@" : _main_daysShownLine;
 if ((htStreams.Contains("_main_kreddn")))
 {
 ((IStream)htStreams["_main_kreddn"]).Close();
 htStreams.Remove("_main_kreddn");
 System.GC.Collect();
 }
-if ((!LCompareEqual(_main_n, "")))
-{__main_tb6.Text = _main_n;
+if ((!LCompareEqual(_main_daysShown, "")))
+{__main_tb6.Text = _main_daysShown;
 __main_lb11.Visible = true;
 __main_tb6.Visible = true;
 }
@@ -135,16 +135,16 @@ __main_tb2.Text = (double.Parse(__main_tb2.Text, cul)-25).ToString(cul);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)-10).ToString(cul);
 // The upper bound is exclusive, so this draws 1 to 19. A theft therefore happens on about 1 turn
 // in 19.
-_main_a = rnd.Next(1, 20).ToString(cul);
-if ((LCompareEqual(_main_a, "10")))
+_main_roll = rnd.Next(1, 20).ToString(cul);
+if ((LCompareEqual(_main_roll, "10")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-100).ToString(cul);
 System.Windows.Forms.MessageBox.Show(("Ночью забрался в Ваш дом вор, и украл 100$"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 }
 htStreams.Add("_main_kred1", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kred1 = (System.IO.StreamReader)htStreams["_main_kred1"];
-	string _main_g2 = _main_kred1.ReadLine();
-_main_d = _main_g2 == null ? "@eof@" : _main_g2;
+	string _main_loanDaysLine = _main_kred1.ReadLine();
+_main_loanDays = _main_loanDaysLine == null ? "@eof@" : _main_loanDaysLine;
 if ((htStreams.Contains("_main_kred1")))
 {
 ((IStream)htStreams["_main_kred1"]).Close();
@@ -153,8 +153,8 @@ System.GC.Collect();
 }
 htStreams.Add("_main_kred2", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-su.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_kred2 = (System.IO.StreamReader)htStreams["_main_kred2"];
-	string _main_g3 = _main_kred2.ReadLine();
-_main_c = _main_g3 == null ? "@eof@" : _main_g3;
+	string _main_loanSumLine = _main_kred2.ReadLine();
+_main_loanSum = _main_loanSumLine == null ? "@eof@" : _main_loanSumLine;
 if ((htStreams.Contains("_main_kred2")))
 {
 ((IStream)htStreams["_main_kred2"]).Close();
@@ -162,18 +162,18 @@ htStreams.Remove("_main_kred2");
 System.GC.Collect();
 }
 // An empty countdown means there is no active loan, and this block is skipped.
-if ((!LCompareEqual(_main_d, "")))
+if ((!LCompareEqual(_main_loanDays, "")))
 {
 // When the countdown reaches "0" the loan is due. The player repays the sum plus 10%: 1000 costs
 // 1100 and 2000 costs 2200. Any other text in b-su.co takes no money.
-if ((LCompareEqual(_main_d, "0")))
+if ((LCompareEqual(_main_loanDays, "0")))
 {
 System.Windows.Forms.MessageBox.Show(("Время погасить кредит! С вашего счёта будет списана нужная сумма денег!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
-if ((LCompareEqual(_main_c, "1000")))
+if ((LCompareEqual(_main_loanSum, "1000")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-1100).ToString(cul);
 }
-if ((LCompareEqual(_main_c, "2000")))
+if ((LCompareEqual(_main_loanSum, "2000")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-2200).ToString(cul);
 }
@@ -213,8 +213,8 @@ else
 // Without a due loan, the countdown that was read is written back to b-vr.co one less.
 htStreams.Add("_main_krek", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_krek = (System.IO.StreamReader)htStreams["_main_krek"];
-	string _main_g4 = _main_krek.ReadLine();
-_main_k1 = _main_g4 == null ? "@eof@" : _main_g4;
+	string _main_daysLeftLine = _main_krek.ReadLine();
+_main_daysLeft = _main_daysLeftLine == null ? "@eof@" : _main_daysLeftLine;
 if ((htStreams.Contains("_main_krek")))
 {
 ((IStream)htStreams["_main_krek"]).Close();
@@ -223,7 +223,7 @@ System.GC.Collect();
 }
 htStreams.Add("_main_kredki1", new CStreamWriter(System.IO.Path.Combine(b4pdir, ("b-vr.co")), false, System.Text.Encoding.UTF8));
 	System.IO.StreamWriter _main_kredki1 = (System.IO.StreamWriter)htStreams["_main_kredki1"];
-	_main_kredki1 .WriteLine((double.Parse(_main_k1, cul)-1).ToString(cul));
+	_main_kredki1 .WriteLine((double.Parse(_main_daysLeft, cul)-1).ToString(cul));
 if ((htStreams.Contains("_main_kredki1")))
 {
 ((IStream)htStreams["_main_kredki1"]).Close();
@@ -264,39 +264,39 @@ __main_tb1.Text = "5";
 // or a missing line pays nothing.
 htStreams.Add("_main_rabota", new CStreamReader(System.IO.Path.Combine(b4pdir, ("osn.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_rabota = (System.IO.StreamReader)htStreams["_main_rabota"];
-	string _main_g5 = _main_rabota.ReadLine();
-_main_e = _main_g5 == null ? "@eof@" : _main_g5;
+	string _main_jobLine = _main_rabota.ReadLine();
+_main_job = _main_jobLine == null ? "@eof@" : _main_jobLine;
 if ((htStreams.Contains("_main_rabota")))
 {
 ((IStream)htStreams["_main_rabota"]).Close();
 htStreams.Remove("_main_rabota");
 System.GC.Collect();
 }
-if ((LCompareEqual(_main_e, "avt")))
+if ((LCompareEqual(_main_job, "avt")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+25).ToString(cul);
 }
-if ((LCompareEqual(_main_e, "bus")))
+if ((LCompareEqual(_main_job, "bus")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+120).ToString(cul);
 }
-if ((LCompareEqual(_main_e, "pol")))
+if ((LCompareEqual(_main_job, "pol")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+40).ToString(cul);
 }
-if ((LCompareEqual(_main_e, "sek")))
+if ((LCompareEqual(_main_job, "sek")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+40).ToString(cul);
 }
-if ((LCompareEqual(_main_e, "stom")))
+if ((LCompareEqual(_main_job, "stom")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+40).ToString(cul);
 }
-if ((LCompareEqual(_main_e, "pm")))
+if ((LCompareEqual(_main_job, "pm")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+3).ToString(cul);
 }
-if ((LCompareEqual(_main_e, "ub")))
+if ((LCompareEqual(_main_job, "ub")))
 {
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+2).ToString(cul);
 }
@@ -366,7 +366,7 @@ return "";
 string __main_button63_click(){
 
  //button63_click
-string _main_s  = "";
+string _main_roll  = "";
 try
 {
 if ((double.Parse(__main_tb4.Text, cul)<100)) 
@@ -380,8 +380,8 @@ __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)-100).ToString(cul);
 System.Windows.Forms.MessageBox.Show(("Вы купили билет на лоторею!"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 // The upper bound is exclusive, so this draws 0 to 7. Only 5 wins, giving a one-in-eight chance of
 // winning 300.
-_main_s = rnd.Next(0, 8).ToString(cul);
-if ((LCompareEqual(_main_s, "5")))
+_main_roll = rnd.Next(0, 8).ToString(cul);
+if ((LCompareEqual(_main_roll, "5")))
 {
 System.Windows.Forms.MessageBox.Show(("Поздравляю, Вы победили :) Деньги: +300$"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 this.Other.Sound(System.IO.Path.Combine(b4pdir, ("Yeah.wav")));
@@ -540,21 +540,21 @@ return "";
 string __main_button59_click(){
 
  //button59_click
-string _main_s  = "";
+string _main_loanDays  = "";
 try
 {
 // This follows the same rule as the 2000 loan: b-vr.co must hold an empty first line.
 htStreams.Add("_main_ifbank", new CStreamReader(System.IO.Path.Combine(b4pdir, ("b-vr.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_ifbank = (System.IO.StreamReader)htStreams["_main_ifbank"];
-	string _main_k  = _main_ifbank.ReadLine();
-_main_s = _main_k == null ? "@eof@" : _main_k;
+	string _main_line  = _main_ifbank.ReadLine();
+_main_loanDays = _main_line == null ? "@eof@" : _main_line;
 if ((htStreams.Contains("_main_ifbank")))
 {
 ((IStream)htStreams["_main_ifbank"]).Close();
 htStreams.Remove("_main_ifbank");
 System.GC.Collect();
 }
-if ((LCompareEqual(_main_s, "")))
+if ((LCompareEqual(_main_loanDays, "")))
 {
 System.Windows.Forms.MessageBox.Show(("Вы взяли кредит! :)"), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb4.Text = (double.Parse(__main_tb4.Text, cul)+1000).ToString(cul);
@@ -593,15 +593,15 @@ return "";
 string __main_button30_click(){
 
  //button30_click
-string _main_k  = "";
-string _main_e  = "";
+string _main_trained  = "";
+string _main_roll  = "";
 try
 {
 // stom.co must contain "yes" for this job search to be allowed at all.
 htStreams.Add("_main_rabo3", new CStreamReader(System.IO.Path.Combine(b4pdir, ("stom.co")), System.Text.Encoding.UTF8));
 	System.IO.StreamReader _main_rabo3 = (System.IO.StreamReader)htStreams["_main_rabo3"];
-	string _main_q  = _main_rabo3.ReadLine();
-_main_k = _main_q == null ? "@eof@" : _main_q;
+	string _main_line  = _main_rabo3.ReadLine();
+_main_trained = _main_line == null ? "@eof@" : _main_line;
 if ((htStreams.Contains("_main_rabo3")))
 {
 ((IStream)htStreams["_main_rabo3"]).Close();
@@ -610,10 +610,10 @@ System.GC.Collect();
 }
 // The upper bound is exclusive, so this draws 1 to 4. Only 3 succeeds, giving a one-in-four
 // chance.
-_main_e = rnd.Next(1, 5).ToString(cul);
-if ((LCompareEqual(_main_k, "yes")))
+_main_roll = rnd.Next(1, 5).ToString(cul);
+if ((LCompareEqual(_main_trained, "yes")))
 {
-if ((LCompareEqual(_main_e, "3")))
+if ((LCompareEqual(_main_roll, "3")))
 {
 System.Windows.Forms.MessageBox.Show(("Вы нашли работу! "), ("Информация"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 __main_tb1.Text = (double.Parse(__main_tb1.Text, cul)+15).ToString(cul);

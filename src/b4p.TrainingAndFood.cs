@@ -184,22 +184,22 @@ ShowError(ex ,"__main_rab4_click");
    /// handles it.
    /// </summary>
    private String __main_button29_click( ){
-      string st = "";
-      string org = "";
+      string _main_roll = "";
+      string _main_trained = "";
       try
       {
          htStreams.Add("_main_rabo1", new CStreamReader(System.IO.Path.Combine(b4pdir, "avt.co"),  System.Text.Encoding.UTF8));
-         string prr = ((System.IO.StreamReader)htStreams["_main_rabo1"]).ReadLine();
+         string _main_line = ((System.IO.StreamReader)htStreams["_main_rabo1"]).ReadLine();
          // An empty file gives a null line, which is replaced by "@eof@" so it never compares
          // equal to "yes".
-         org =  (prr == null  ? "@eof@" : prr);
+         _main_trained =  (_main_line == null  ? "@eof@" : _main_line);
          if (htStreams.Contains("_main_rabo1")){((IStream)htStreams["_main_rabo1"]).Close(); htStreams.Remove("_main_rabo1"); System.GC.Collect();};
          // Next(1, 5) returns 1 to 4 because the upper bound is exclusive, so matching "3" gives a
          // 25% chance.
-         st = rnd.Next(1, 5).ToString(cul);
-         if (LCompareEqual(org, "yes"))
+         _main_roll = rnd.Next(1, 5).ToString(cul);
+         if (LCompareEqual(_main_trained, "yes"))
          {
-            if (LCompareEqual(st, "3"))
+            if (LCompareEqual(_main_roll, "3"))
             {
                MessageBox.Show("Вы нашли работу! ", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                __main_tb1.Text = ((double.Parse(__main_tb1.Text, cul) + 15)).ToString(cul);
