@@ -1,9 +1,4 @@
 using System.Drawing;
-using System.Windows.Forms;
-using Dbasic;
-using Dbasic.Common;
-using Dbasic.Data;
-using Dbasic.Net;
 using Dbasic.EnhancedControls;
 
 namespace Dbasic

@@ -1,12 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
-using System.Net.Sockets;
 using System.Windows.Forms;
-using System.Drawing.Drawing2D;
-using Dbasic;
-using Dbasic.EnhancedControls;
-using Microsoft.CSharp;
 
 namespace Dbasic {
 public partial class b4p {

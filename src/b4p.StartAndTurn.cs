@@ -1,10 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Text;
-using System.Windows.Forms;
-using Dbasic.StaticMethods;
-using Dbasic.EnhancedControls;
 
 namespace Dbasic
 {

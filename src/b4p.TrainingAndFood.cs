@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Dbasic.EnhancedControls;
 namespace Dbasic
 {
 public partial class b4p

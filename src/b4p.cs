@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Threading;
-using System.Resources;
 using System.Globalization;
 using System.Collections;
 using System.Text;

@@ -4,11 +4,6 @@ using System.IO;
 using System.Media;
 using System.Text;
 
-namespace Dbasic.StaticMethods {}
-namespace Dbasic.Common {}
-namespace Dbasic.Data {}
-namespace Dbasic.Net {}
-
 namespace Dbasic
 {
 	/// <summary>
