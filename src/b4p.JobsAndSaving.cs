@@ -49,9 +49,7 @@ public partial class b4p {
     //Button21_Click Main form 
     private string __main_button21_click() {
         try {
-            {this.__main_form4.close();
- 
-            }
+            __main_form4.close();
          return "";
         } catch (Exception __ex) {
          ShowError(__ex, "__main_button21_click"); return "";
@@ -124,8 +122,8 @@ public partial class b4p {
             if (LCompareEqual(_main_job, "")) {
                 MessageBox.Show("У Вас итак нету основной работы!", "Информация", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
             } else if (LCompareEqual(_main_job, "avt") || LCompareEqual(_main_job, "pol") || LCompareEqual(_main_job, "sek") || LCompareEqual(_main_job, "stom") || LCompareEqual(_main_job, "pm") || LCompareEqual(_main_job, "ub") || LCompareEqual(_main_job, "bus")) {
-                // Reusing the key "_main_uv" works only because line 110 removed the reader's
-                // entry.
+                // Reusing the key "_main_uv" works only because the reader's entry was removed
+                // above.
                 htStreams.Add("_main_uv", new CStreamWriter(Path.Combine(b4pdir, @"osn.co"), false, Encoding.UTF8));
                 ((StreamWriter)htStreams["_main_uv"]).WriteLine("");
                 if (htStreams.Contains("_main_uv")) {((IStream)htStreams["_main_uv"]).Close();htStreams.Remove("_main_uv");GC.Collect();}
